@@ -1,6 +1,8 @@
+using System.ComponentModel;
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
+using QuaviNia.XTime.Enum.Baby;
 using QuaviNia.XTime.Family.Localization;
 using Volo.Abp;
 using Volo.Abp.Localization;
@@ -26,5 +28,12 @@ public class FamilyTests
         Assert.Contains(Options<AbpVirtualFileSystemOptions>().FileSets, files => files.GetFileInfo(json).Exists);
         var name = typeof(FamilyResource).GetCustomAttribute<LocalizationResourceNameAttribute>()!.Name;
         Assert.Equal(typeof(FamilyResource), Options<AbpExceptionLocalizationOptions>().CodeNamespaces[name]);
+    }
+
+    [Fact]
+    public void NormalChildbirthShowsItsOwnLabel()
+    {
+        var field = typeof(BirthType).GetField(BirthType.NormalChildbirth.ToString())!;
+        Assert.Equal("顺产", field.GetCustomAttribute<DescriptionAttribute>()!.Description);
     }
 }

@@ -8,7 +8,7 @@ namespace QuaviNia.XTime.Enum.Baby
     public enum BirthType
     {
         [Description("未知")]
-        Unknow = 1,
+        Unknow = 0,
         [Description("顺产")]
         NormalChildbirth = 1,
         [Description("剖腹产")]
